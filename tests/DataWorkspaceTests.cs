@@ -1,6 +1,7 @@
 namespace LightSwitchApplication.Tests
 {
     using System;
+    using System.IO;
     using System.Linq;
     using Xunit;
 
@@ -49,6 +50,24 @@ namespace LightSwitchApplication.Tests
             Assert.Null(data.Categories_SingleOrDefault(2));
             Assert.Null(data.Products_SingleOrDefault(null));
             Assert.Null(new DataWorkspace().ApplicationData.Products_SingleOrDefault(1));
+        }
+
+        [Fact]
+        public void ExampleAddsTheNamesAndListsThemBackThroughTheQueries()
+        {
+            var output = new StringWriter();
+            var error = new StringWriter();
+            Console.SetOut(output);
+            Console.SetError(error);
+
+            Assert.Equal(0, Program.Main(new[] { "Categories", "Drinks", "Food" }));
+            Assert.Equal(
+                "Categories_Single(1): Drinks\nCategories_Single(2): Food\nCategories_SingleOrDefault(3): none\n",
+                output.ToString().Replace(Environment.NewLine, "\n"));
+
+            Assert.Equal(1, Program.Main(new[] { "Orders", "Tea" }));
+            Assert.Equal(1, Program.Main(new string[0]));
+            Assert.Equal(2, error.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries).Length);
         }
     }
 }
