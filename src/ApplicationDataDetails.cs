@@ -110,7 +110,7 @@ namespace LightSwitchApplication
             #region Constructors
             static DetailsClass()
             {
-                var temp = PropertySetProperties.ApplicationData;
+                _ = PropertySetProperties.ApplicationData;
             }
             /// <summary>
             /// Constructor.  Do not call or derive from this class.
@@ -348,8 +348,8 @@ namespace LightSwitchApplication
             #region Constructors
             static DetailsClass()
             {
-                var temp2 = MethodSetProperties.Products_Single;
-                var temp = PropertySetProperties.Products;
+                _ = MethodSetProperties.Products_Single;
+                _ = PropertySetProperties.Products;
             }
             /// <summary>
             /// Constructor.  Do not call or derive from this class.
